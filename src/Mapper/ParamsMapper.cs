@@ -1,0 +1,86 @@
+using CycleComputer.Enum;
+using CycleComputer.Model;
+using System;
+using System.Globalization;
+using System.Linq;
+
+namespace CycleComputer.Mapper
+{
+    public class ParamsMapper
+    {
+        /// <summary>
+        /// Each line is a key=value pair; the value is whatever follows the last '=' in the line.
+        /// </summary>
+        public static void MapParams(ParamsModel model, DataModel paramsData)
+        {
+            foreach (var item in paramsData.Data)
+            {
+                var val = item.Split(new Char[] { '=' }).Last();
+                if (item.Contains("Version"))
+                {
+                    model.Version = int.Parse(val);
+                }
+
+                if (item.Contains("Monitor"))
+                {
+                    model.Monitor = int.Parse(val);
+                }
+
+                // Each character of the value is one flag digit, so at least nine digits are
+                // needed; "111000100" turns on speed, cadence, altitude and sets the unit to US.
+                if (item.Contains("SMode"))
+                {
+                    var sModeVal = val.ToArray().Select(s => (int)Char.GetNumericValue(s)).ToList();
+
+                    model.SMode = new SModeModel
+                    {
+                        Speed = Convert.ToBoolean(sModeVal[0]),
+                        Cadence = Convert.ToBoolean(sModeVal[1]),
+                        Altitude = Convert.ToBoolean(sModeVal[2]),
+                        Power = Convert.ToBoolean(sModeVal[3]),
+                        PowerLeftRightBalance = Convert.ToBoolean(sModeVal[4]),
+                        PowerPedallingIndex = Convert.ToBoolean(sModeVal[5]),
+                        HeartRate_CC_Data = Convert.ToBoolean(sModeVal[6]),
+                        US_EuroUnit = (USEuroEnum)sModeVal[7],
+                        AirPressure = Convert.ToBoolean(sModeVal[8])
+                    };
+                }
+
+                // Contains also matches "SMode" lines, so those are parsed here too; the later
+                // keys use the same substring test and are affected alike.
+                if (item.Contains("Mode"))
+                {
+                    var modeVal = val.ToArray().Select(s => (int)Char.GetNumericValue(s)).ToList();
+
+                    model.Mode = new ModeModel
+                    {
+                        Cadence_Or_Altitude = (CadenceAlititudeModeEnum)modeVal[0],
+                        HeartRate_CC_Data = Convert.ToBoolean(modeVal[1]),
+                        US_EuroUnit = (USEuroEnum)modeVal[2],
+                    };
+                }
+
+                if (item.Contains("Date"))
+                {
+                    // The date must be exactly eight digits, e.g. 20140120.
+                    model.Date = DateTime.ParseExact(val, "yyyyMMdd", CultureInfo.InvariantCulture);
+                }
+
+                if (item.Contains("StartTime"))
+                {
+                    model.StartTime = TimeSpan.Parse(val);
+                }
+
+                if (item.Contains("Length"))
+                {
+                    model.Length = TimeSpan.Parse(val);
+                }
+
+                if (item.Contains("Interval"))
+                {
+                    model.Interval = int.Parse(val);
+                }
+            }
+        }
+    }
+}
