@@ -93,7 +93,7 @@ namespace CycleComputer
                 UnitMeasured.Add("Km/h");
                 UnitMeasured.Add("Meters");
                 UnitMeasured.Add("Kilometers");
-                metroRadioButton1.Select();
+                metroRadioButton1.Checked = true;
 
                 // From here on, radio changes count as user unit switches.
                 StartUpCount = 1;
@@ -105,7 +105,7 @@ namespace CycleComputer
                 UnitMeasured.Add("Mph");
                 UnitMeasured.Add("Ft");
                 UnitMeasured.Add("Miles");
-                metroRadioButton2.Select();
+                metroRadioButton2.Checked = true;
 
                 StartUpCount = 1;
                 return;
@@ -117,12 +117,12 @@ namespace CycleComputer
             // Heart rate is always plotted. The other four charts are shown only when the matching
             // SMode flag is set, and their samples are read through .Value, so those fields must
             // hold values whenever their flag is on.
-            CreateGraph(cartesianChart1, hRDataCollection.Select(s => Math.Round(s.HeartRate, 1)).ToList(), "Heart Rate");
+            CreateGraph(cartesianChart1, hRDataCollection.Select(s => Math.Round(s.HeartRate, 1)).ToList(), "Heart Rate", Interval);
 
             if (sModelSettingsModel.Speed)
             {
                 cartesianChart2.Show();
-                CreateGraph(cartesianChart2, hRDataCollection.Select(s => Math.Round(s.Speed.Value, 1)).ToList(), "Speed");
+                CreateGraph(cartesianChart2, hRDataCollection.Select(s => Math.Round(s.Speed.Value, 1)).ToList(), "Speed", Interval);
             }
             else
             {
@@ -132,7 +132,7 @@ namespace CycleComputer
             if (sModelSettingsModel.Cadence)
             {
                 cartesianChart3.Show();
-                CreateGraph(cartesianChart3, hRDataCollection.Select(s => Math.Round(s.Cadence.Value, 1)).ToList(), "Cadence");
+                CreateGraph(cartesianChart3, hRDataCollection.Select(s => Math.Round(s.Cadence.Value, 1)).ToList(), "Cadence", Interval);
             }
             else
             {
@@ -142,7 +142,7 @@ namespace CycleComputer
             if (sModelSettingsModel.Altitude)
             {
                 cartesianChart4.Show();
-                CreateGraph(cartesianChart4, hRDataCollection.Select(s => Math.Round(s.Altitude.Value, 1)).ToList(), "Altitude");
+                CreateGraph(cartesianChart4, hRDataCollection.Select(s => Math.Round(s.Altitude.Value, 1)).ToList(), "Altitude", Interval);
             }
             else
             {
@@ -152,7 +152,7 @@ namespace CycleComputer
             if (sModelSettingsModel.Power)
             {
                 cartesianChart5.Show();
-                CreateGraph(cartesianChart5, hRDataCollection.Select(s => Math.Round(s.Power.Value, 1)).ToList(), "Power");
+                CreateGraph(cartesianChart5, hRDataCollection.Select(s => Math.Round(s.Power.Value, 1)).ToList(), "Power", Interval);
             }
             else
             {
@@ -185,7 +185,7 @@ namespace CycleComputer
             }
         }
 
-        private void CreateGraph(LiveCharts.WinForms.CartesianChart cartesianChart, List<double> data, string label)
+        public static void CreateGraph(LiveCharts.WinForms.CartesianChart cartesianChart, List<double> data, string label, int interval)
         {
             // The rounding used for plotting happens in CreateAndValidateGraphs, which rounds each
             // value to one decimal before passing the list here.
@@ -203,7 +203,7 @@ namespace CycleComputer
             cartesianChart.AxisX.Add(new Axis
             {
                 Title = "Interval(Seconds)",
-                LabelFormatter = value => (value *Interval).ToString()
+                LabelFormatter = value => (value *interval).ToString()
             });
 
             cartesianChart.AxisY.Add(new Axis
@@ -338,9 +338,9 @@ namespace CycleComputer
 
         private void USUnitSelected_CheckedChanged(object sender, EventArgs e)
         {
-            // Select() during ReadInFile raises this event. StartUpCount stays 0 until the unit is
-            // known, so the samples are not converted while a file is loading. After that, only a
-            // real user switch converts them.
+            // Checking the radio during ReadInFile raises this event. StartUpCount stays 0 until the
+            // unit is known, so the samples are not converted while a file is loading. After that,
+            // only a real user switch converts them.
             if (StartUpCount >= 1 && metroRadioButton2.Checked)
             {
                 UnitMeasured = new List<string>();
@@ -379,7 +379,7 @@ namespace CycleComputer
         private void LoadFile_Click(object sender, EventArgs e)
         {
             var path = SelectFileDirectory();
-            if (path == "Error" || String.IsNullOrEmpty(path))
+            if (path == "ERROR" || String.IsNullOrEmpty(path))
             {
                 MetroMessageBox.Show(this, "Error Occured while loading your file, please try again.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // Falls back to reloading the previously opened file.

@@ -2,6 +2,7 @@ using CycleComputer.Mapper;
 using CycleComputer.Model;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace CycleComputer.Controller
 {
@@ -65,6 +66,38 @@ namespace CycleComputer.Controller
                 HRDataMapper.MapHRData(hrDatas, dataLine, version, sModelSettings, modeSettings, interval);
             }
             return hrDatas;
+        }
+
+        /// <summary>
+        /// Heart rate figures are always filled; the figures of a channel that the settings switch
+        /// off stay null. The distance is the average speed over the ride's duration in hours.
+        /// </summary>
+        public SummaryDataModel GetSummaryData(List<HRDataModel> hRData, SModeModel sModelSettings, TimeSpan duration)
+        {
+            var summary = new SummaryDataModel
+            {
+                AverageHeartRate = hRData.Average(a => a.HeartRate),
+                MaximumHeartRate = hRData.Max(m => m.HeartRate),
+                MinimumHeartRate = hRData.Min(m => m.HeartRate)
+            };
+
+            if (sModelSettings.Speed)
+            {
+                summary.AverageSpeed = hRData.Average(a => a.Speed);
+                summary.MaximumSpeed = hRData.Max(m => m.Speed);
+                summary.TotalDistanceCovered = summary.AverageSpeed * duration.TotalHours;
+            }
+            if (sModelSettings.Power)
+            {
+                summary.AveragePower = hRData.Average(a => a.Power);
+                summary.MaximumPower = hRData.Max(m => m.Power);
+            }
+            if (sModelSettings.Altitude)
+            {
+                summary.AverageAltitude = hRData.Average(a => a.Altitude);
+                summary.MaximumAltitude = hRData.Max(m => m.Altitude);
+            }
+            return summary;
         }
     }
 }

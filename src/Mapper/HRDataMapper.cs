@@ -128,11 +128,6 @@ namespace CycleComputer.Mapper
                     hrDataModel.PowerBalanceAndPedallingIndex = double.Parse(data[index]);
                     index++;
                 }
-                if (sModeSettings.PowerPedallingIndex)
-                {
-                    hrDataModel.PowerBalanceAndPedallingIndex = double.Parse(data[index]);
-                    index++;
-                }
                 if (sModeSettings.AirPressure)
                 {
                     hrDataModel.AirPressure = double.Parse(data[index]);

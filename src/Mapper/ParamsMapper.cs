@@ -81,6 +81,20 @@ namespace CycleComputer.Mapper
                     model.Interval = int.Parse(val);
                 }
             }
+
+            // A version 105 file has a Mode line and no SMode line: speed is always recorded, and
+            // the Mode picks cadence or altitude and the unit.
+            if (model.SMode == null)
+            {
+                model.SMode = new SModeModel
+                {
+                    Speed = true,
+                    Cadence = model.Mode.Cadence_Or_Altitude == CadenceAlititudeModeEnum.Cadence,
+                    Altitude = model.Mode.Cadence_Or_Altitude == CadenceAlititudeModeEnum.Altitude,
+                    HeartRate_CC_Data = model.Mode.HeartRate_CC_Data,
+                    US_EuroUnit = model.Mode.US_EuroUnit
+                };
+            }
         }
     }
 }
