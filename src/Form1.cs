@@ -187,8 +187,8 @@ namespace CycleComputer
 
         public static void CreateGraph(LiveCharts.WinForms.CartesianChart cartesianChart, List<double> data, string label, int interval)
         {
-            // The rounding used for plotting happens in CreateAndValidateGraphs, which rounds each
-            // value to one decimal before passing the list here.
+            // The rounding used for plotting happens in the callers (CreateAndValidateGraphs and
+            // IndividualGraphViewPage), which round each value to one decimal before passing the list here.
             data.ForEach(fe => Math.Round(fe, 1));
 
             cartesianChart.Series = new LiveCharts.SeriesCollection{
