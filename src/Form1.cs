@@ -38,6 +38,11 @@ namespace CycleComputer
             // The file is read during construction, before the form is shown. The path is kept so
             // that a later failed load can reopen it.
             var path = SelectFileDirectory();
+            // With no file chosen there is nothing to show, so the program ends.
+            if (path == "ERROR" || String.IsNullOrEmpty(path))
+            {
+                Environment.Exit(0);
+            }
             lastPath = path;
 
             ReadInFile(path);
@@ -386,6 +391,7 @@ namespace CycleComputer
                 path = lastPath;
             }
             ReadInFile(path);
+            lastPath = path;
         }
     }
 }

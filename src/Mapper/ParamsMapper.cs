@@ -46,9 +46,8 @@ namespace CycleComputer.Mapper
                     };
                 }
 
-                // Contains also matches "SMode" lines, so those are parsed here too; the later
-                // keys use the same substring test and are affected alike.
-                if (item.Contains("Mode"))
+                // An SMode line also contains "Mode", so only a line that starts with it is read here.
+                if (item.StartsWith("Mode"))
                 {
                     var modeVal = val.ToArray().Select(s => (int)Char.GetNumericValue(s)).ToList();
 
