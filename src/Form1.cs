@@ -72,8 +72,7 @@ namespace CycleComputer
 
             //get Info from File and HRData to HRDataModel
             var hrData = fileContent.FirstOrDefault(fd => fd.HeaderName == "[HRData]");
-            var hRDataModelResult = _cycleController.GetHRData(hrData, paramModels.Version, sModelSettingsModel, paramModels.Mode, Interval);
-            hRDataModel = hRDataModelResult;
+            hRDataModel = _cycleController.GetHRData(hrData, paramModels.Version, sModelSettingsModel, paramModels.Mode, Interval);
 
             //prepare Unit Changes and files
             var fileName = path.Split("\\".ToCharArray()).LastOrDefault();
@@ -287,9 +286,9 @@ namespace CycleComputer
 
         private void metroButton1_Click(object sender, EventArgs e)
         {
-            using (var ss = new SummaryDataForm(hRDataModel, sModelSettingsModel, Interval,Duration, UnitMeasured))
+            using (var summaryDataForm = new SummaryDataForm(hRDataModel, sModelSettingsModel, Interval,Duration, UnitMeasured))
             {
-                var asda = ss.ShowDialog();
+                summaryDataForm.ShowDialog();
             }
         }
 
@@ -303,7 +302,7 @@ namespace CycleComputer
 
             using (var indGraphView = new IndividualGraphViewPage(hRDataModel, sModelSettingsModel, Interval, UnitMeasured, ExtraTableData))
             {
-                var result = indGraphView.ShowDialog();
+                indGraphView.ShowDialog();
             }
         }
 
@@ -313,7 +312,7 @@ namespace CycleComputer
         {
             using (var tableView = new TableDataView(StartDateTime, hRDataModel, sModelSettingsModel, Interval, UnitMeasured))
             {
-                var result = tableView.ShowDialog();
+                tableView.ShowDialog();
             }
         }
 
